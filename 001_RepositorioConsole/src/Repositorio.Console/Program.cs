@@ -25,6 +25,8 @@ namespace Repositorio.Console
                     Endereco="9",
                     Email ="contato@example.com",
                     Bairro="jabaquara",
+                    Cidade="São Paulo",
+                    Cep="04300-000",
                     Estado="UF",
                     link="wwww"
                 });

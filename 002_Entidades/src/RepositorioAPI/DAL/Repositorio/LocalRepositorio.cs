@@ -1,0 +1,8 @@
+using Repositorio.Entidades;
+
+namespace Repositorio.DAL.Repositorio
+{
+    public class LocalRepositorio : RepositorioGenerico<Local>
+    {
+    }
+}
