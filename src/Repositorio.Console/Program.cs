@@ -15,10 +15,10 @@ namespace Repositorio.Console
 
         static void Adicionar()
         {
-            using (var clienteRepositorio = new LocalRepositorio())
+            using (var localRepositorio = new LocalRepositorio())
             {
-                var clientes = new List<Local>();
-                clientes.Add(new Local()
+                var locais = new List<Local>();
+                locais.Add(new Local()
                 {
                     Nome = "Microsoft",
                     Telefone="99",
@@ -32,15 +32,15 @@ namespace Repositorio.Console
                 });
       
 
-                clientes.ForEach(clienteRepositorio.Adicionar);
+                locais.ForEach(localRepositorio.Adicionar);
 
-                clienteRepositorio.SalvarTodos();
+                localRepositorio.SalvarTodos();
 
                 System.Console.WriteLine("Clientes adicionadas com sucesso.");
                 System.Console.WriteLine("=======  clientes cadastrados ===========");
 
-                foreach (var cliente in clienteRepositorio.GetAll())
-                    System.Console.WriteLine("{0} - {1}", cliente.Estado, cliente.Nome);
+                foreach (var local in localRepositorio.GetAll())
+                    System.Console.WriteLine("{0} - {1}", local.Estado, local.Nome);
 
                 System.Console.ReadKey();
             }
@@ -48,34 +48,34 @@ namespace Repositorio.Console
 
         static void AdicionarTipoEvento()
         {
-            using (var eventoRepositorio = new TipoEventoRepositorio())
+            using (var tipoEventoRepositorio = new TipoEventoRepositorio())
             {
-                var eventos = new List<TipoEvento>();
-                eventos.Add(new TipoEvento()
+                var tiposEvento = new List<TipoEvento>();
+                tiposEvento.Add(new TipoEvento()
                 {
                     Descricao = "Microsoft"
                 });
 
-                eventos.Add(new TipoEvento()
+                tiposEvento.Add(new TipoEvento()
                 {
                     Descricao = "Google"
                 });
 
 
-                eventos.Add(new TipoEvento()
+                tiposEvento.Add(new TipoEvento()
                 {
                     Descricao = "Oracle"
                 });
 
-                eventos.ForEach(eventoRepositorio.Adicionar);
+                tiposEvento.ForEach(tipoEventoRepositorio.Adicionar);
 
-                eventoRepositorio.SalvarTodos();
+                tipoEventoRepositorio.SalvarTodos();
 
                 System.Console.WriteLine("Clientes adicionadas com sucesso.");
                 System.Console.WriteLine("=======  clientes cadastrados ===========");
 
-                foreach (var cliente in eventoRepositorio.GetAll())
-                    System.Console.WriteLine("{0}", cliente.Descricao);
+                foreach (var tipoEvento in tipoEventoRepositorio.GetAll())
+                    System.Console.WriteLine("{0}", tipoEvento.Descricao);
 
                 System.Console.ReadKey();
             }
